@@ -1,0 +1,8 @@
+namespace PelviTia.Common.ValueProviders.Interfaces {
+    /// <summary>
+    /// Reads and writes TValue on an item; ParameterProvider separately yields the TSource value.
+    /// </summary>
+    public interface IValueGeterAndSetter<T, TSource, TValue> : IValueProvider<T, TValue>, IValueSetter<T, TValue> {
+        IValueProvider<T, TSource> ParameterProvider { get; set; }
+    }
+}
