@@ -1,6 +1,5 @@
 using PelviTia.Common.ValueProviders.Interfaces;
 using PelviTia.ElementUtils;
-using PelviTia.LoggingUtility;
 using Autodesk.Revit.DB;
 using System;
 using System.Collections.Generic;

@@ -2,14 +2,9 @@ using System.Windows.Forms;
 using PelviTia.ElementExtentions;
 using PelviTia.ElementUtils;
 using PelviTia.Geometry;
-using PelviTia.MepUtils;
-using PelviTia.Revit.UnitUtilities;
-using PelviTia.Utilities;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
-using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.UI;
-using Elsehemy.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -14,9 +14,7 @@ namespace PelviTia.Geometry
         {
             try
             {
-                // Hash joins the two end points' text in order, so reversed lines may hash
-                // differently even if AreLinesEqual treats them as equal.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             }
             catch { }
             // Fallback uses the object's own hash when reading end points throws.

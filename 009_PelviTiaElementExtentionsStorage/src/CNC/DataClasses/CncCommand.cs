@@ -1,0 +1,6 @@
+namespace PelviTia.ElementExtentions.StorageClasses.CNC.DataClasses;
+
+public enum CncCommand
+{
+    None
+}

@@ -1,0 +1,9 @@
+namespace PelviTia.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
+
+public class FaceInfo
+{
+}
