@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using PelviTia.BimTreeCore.UI.ParametersSelection;
-using PelviTia.ElementExtentions.ParameterAdapter;
 
 namespace PelviTia.BimTreeCore.UI.Grouping
 {

@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using PelviTia.Revit.UnitUtilities;
-using PelviTia.Utilities.Constants;
 using PelviTia.Wpf.Extensions;
-using PelviTia.Wpf.Styles.CustomTemplates.Textboxes.NumericTextBox;
 using Autodesk.Revit.DB;
 
 namespace PelviTia.CncWood.ExporterConfiguration.AdvancedSettingsSelection

@@ -1,11 +1,8 @@
 using PelviTia.Common.ValueProviders.Interfaces;
 using PelviTia.CncWood.Service.Frame.LayeredFrame.Parsed;
-using PelviTia.CncWood.Service.Frame.LayeredFrame.Parsed.BeamParsers;
 using PelviTia.ElementExtentions;
 using PelviTia.GeometryAnalyzer.GeometryParsers.BeamParsers;
 using PelviTia.GeometryAnalyzer.GeometryParsers.BrickParsers;
-using PelviTia.GeometryAnalyzer.GeometryParsers.GeometryFilter;
-using PelviTia.GeometryAnalyzer.StandPrograms;
 using BTLxXml;
 
 namespace PelviTia.CncWood.Service.CncDataFormat.Implementations.Btlx

@@ -2,7 +2,6 @@ using PelviTia.CncWood.Service.Frame.LayeredFrame;
 using PelviTia.CncWood.Service.Frame.LayeredFrame.Parsed;
 using PelviTia.GeometryAnalyzer.GeometryParsers.PartParsers;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 
 namespace PelviTia.CncWood.Service.CncDataFormat.Implementations.Btlx
 {

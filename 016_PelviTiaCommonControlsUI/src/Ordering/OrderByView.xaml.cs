@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace PelviTia.CommonControls.UI.Ordering;
+
+/// <summary>
+/// Interaction logic for OrderByView.xaml
+/// </summary>
+public partial class OrderByView : UserControl
+{
+    public OrderByView() => InitializeComponent();
+}
