@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -20,11 +21,11 @@ public static class Localization
    public static string Language { get; set; } = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
    /// <summary>
-   /// The assembly's text for mlCode in Language, else defaultValue.
+   /// The assembly's text for mlCode in Language, else defaultValue; codes compare ignoring case.
    /// </summary>
    public static string GetString(Assembly assembly, string mlCode, string defaultValue)
    {
-      return GetTexts(assembly).TryGetValue(mlCode, out var text) ? text : defaultValue;
+      return mlCode != null && GetTexts(assembly).TryGetValue(mlCode, out var text) ? text : defaultValue;
    } /* GetString */
 
    /// <summary>
@@ -59,7 +60,7 @@ public static class Localization
       var key = assembly.FullName + "/" + Language;
       if (!Texts.TryGetValue(key, out var texts))
       {
-         Texts[key] = texts = new Dictionary<string, string>();
+         Texts[key] = texts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
          using var stream = assembly.GetManifestResourceStream(Language + ".txt");
          if (stream != null)
          {

@@ -20,6 +20,7 @@ namespace PelviTia.Tests
             Assert.Equal("Прочее", ListViewFieldsTranslation.TranslateGroupField("Other"));
             Assert.Equal("Графика", ListViewFieldsTranslation.TranslateGroupField("Graphics"));
             Assert.Equal("Constraints", ListViewFieldsTranslation.TranslateGroupField("Constraints"));
+            Assert.Equal("Прочее", Localization.GetString(typeof(ListViewFieldsTranslation).Assembly, "LabelOTHER", "Other."));
         }
 
         [Fact]
@@ -27,6 +28,7 @@ namespace PelviTia.Tests
         {
             Localization.Language = "ru";
             Assert.Equal("Counterparty", SmartBrowserMui.GetString("labelUnknown", "Counterparty"));
+            Assert.Equal("Other.", SmartBrowserMui.GetString(null, "Other."));
             Assert.Equal("[Split]", new LocalizedAttributeSplitExtensions("labelSplit", "Split", "[", "]").Description);
 
             var form = new Form { Name = "labelOther", Text = "Form" };
