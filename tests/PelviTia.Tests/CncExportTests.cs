@@ -53,7 +53,8 @@ namespace PelviTia.Tests
             Assert.Same(args.Layer, part.ParsedLayer);
 
             args.Brick = null;
-            Assert.Null(provider.Provide(args));
+            var error = Assert.Throws<System.InvalidOperationException>(() => provider.Provide(args));
+            Assert.IsType<System.NullReferenceException>(error.InnerException);
         }
     }
 }

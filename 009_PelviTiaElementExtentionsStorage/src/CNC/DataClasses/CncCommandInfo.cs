@@ -29,15 +29,18 @@ public class CncCommandInfo : INotifyPropertyChanged
         this.commandTolerance = commandTolerance;
     }
 
-    public CncCommand Command { get => command; set => command = value; }
+    public CncCommand Command { get => command; set { command = value; OnPropertyChanged(); } }
 
-    public string CommandCode { get => commandCode; set => commandCode = value; }
+    public string CommandCode { get => commandCode; set { commandCode = value; OnPropertyChanged(); } }
 
-    public double DimensionFromStartEnd { get => dimensionFromStartEnd; set => dimensionFromStartEnd = value; }
+    public double DimensionFromStartEnd { get => dimensionFromStartEnd; set { dimensionFromStartEnd = value; OnPropertyChanged(); } }
 
-    public double CommandTolerance { get => commandTolerance; set => commandTolerance = value; }
+    public double CommandTolerance { get => commandTolerance; set { commandTolerance = value; OnPropertyChanged(); } }
 
-    public double CommandLength { get => commandLength; set => commandLength = value; }
+    public double CommandLength { get => commandLength; set { commandLength = value; OnPropertyChanged(); } }
 
     public event PropertyChangedEventHandler PropertyChanged;
+
+    private void OnPropertyChanged([CallerMemberName] string propertyName = null) =>
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 }

@@ -33,8 +33,8 @@ namespace PelviTia.CncWood.Service.CncDataFormat.Implementations.Btlx
 
         private PartType CreateBrickPart(IParsedHost parsedHost, IParsedLayer layer, IParsedBrick parsedBrick)
         {
-            // Any exception from building or attaching turns into a null part, so callers must
-            // check for null and no error detail reaches them.
+            // Any exception from building or attaching reaches the caller with the brick's context,
+            // so no brick goes missing from the export unseen.
             try
             {
 
@@ -49,9 +49,10 @@ namespace PelviTia.CncWood.Service.CncDataFormat.Implementations.Btlx
 
                 return part;
             }
-            catch (System.Exception)
-            { }
-            return null;
+            catch (System.Exception ex)
+            {
+                throw new System.InvalidOperationException("The part for the brick could not be built.", ex);
+            }
         }
     }
 }
