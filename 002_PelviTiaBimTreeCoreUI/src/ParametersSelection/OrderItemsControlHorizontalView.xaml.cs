@@ -2,9 +2,6 @@ using System.Windows.Controls;
 
 namespace PelviTia.BimTreeCore.UI.ParametersSelection
 {
-    /// <summary>
-    /// ✔ Реализовано View
-    /// </summary>
     public partial class OrderItemsControlHorizontalView : UserControl
     {
         public OrderItemsControlHorizontalView()

@@ -28,7 +28,6 @@ namespace PelviTia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
         {
             IList<Dimension> dims = null;
 
-            #region 01 - чистый IElementMeasurer
               if (item != null)
             {
                 ElementMeasurerGeneric elementMeasurerGeneric = null;
@@ -50,7 +49,6 @@ namespace PelviTia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 
                 dims = elementMeasurerGeneric.MeasureElement(item, _measurementRule, _view);
             }
-            #endregion
 
             // Returns null, not an empty sequence, when the item is null; callers must check
             // before enumerating.
